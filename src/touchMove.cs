@@ -27,7 +27,7 @@ public class touchMove : MonoBehaviour
             // world space.
             Vector3 touchPos = camera.ScreenToWorldPoint(new Vector3(temp.x, temp.y, camera.nearClipPlane));
             Vector3Int cellPos = grid.WorldToCell(touchPos);
-            Vector3 cellCenter = grid.GetCellCenterWorld(Vector3Int.RoundToInt(cellPos));
+            Vector3 cellCenter = grid.GetCellCenterWorld(cellPos);
             // Moves this component's own object to the centre of the touched cell.
             transform.position = cellCenter;
         }

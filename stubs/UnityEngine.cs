@@ -17,11 +17,7 @@ namespace UnityEngine
         public override string ToString() => $"({x}, {y}, {z})";
     }
 
-    public struct Vector3Int
-    {
-        public int x, y, z;
-        public static Vector3Int RoundToInt(Vector3Int v) => v;
-    }
+    public struct Vector3Int { public int x, y, z; }
 
     public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
 
