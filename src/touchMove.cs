@@ -22,10 +22,10 @@ public class touchMove : MonoBehaviour
         if(Input.touchCount >= 1)
         {
             Debug.Log("TOUCH");
-            Vector2 temp = Input.GetTouch(0).position;
+            Vector2 screenPos = Input.GetTouch(0).position;
             // Screen depth is set to the camera's near clip plane before the point is converted to
             // world space.
-            Vector3 touchPos = camera.ScreenToWorldPoint(new Vector3(temp.x, temp.y, camera.nearClipPlane));
+            Vector3 touchPos = camera.ScreenToWorldPoint(new Vector3(screenPos.x, screenPos.y, camera.nearClipPlane));
             Vector3Int cellPos = grid.WorldToCell(touchPos);
             Vector3 cellCenter = grid.GetCellCenterWorld(cellPos);
             // Moves this component's own object to the centre of the touched cell.
